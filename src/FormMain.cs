@@ -217,6 +217,9 @@ namespace MC940CR_Link
         dataArray[i].Minimum = bMin;
         decimal bMax = (decimal)dataMax[i];
         dataArray[i].Maximum = bMax;
+        // Mono puts the value back into a box that is emptied, unless an update of its own has
+        // just left the text as it was. Setting DecimalPlaces to itself is such an update.
+        dataArray[i].DecimalPlaces = dataArray[i].DecimalPlaces;
         dataArray[i].Text = "";
         toolTip.SetToolTip(dataArray[i],
              Convert.ToString(bMin) + "-" + Convert.ToString(bMax));
@@ -751,6 +754,16 @@ namespace MC940CR_Link
       checkBoxLeadAngleUse.Checked = false;
     }
     //====================================================================
+    // 設定値の表示
+    //====================================================================
+    private void setDataText(NumericUpDown box, string str)
+    {
+      // Windows turns a Text set by the program into the Value at once, within the box's range.
+      // Mono does so only some of the time, and Write, the checks and the chart read the Value.
+      box.Text = str;
+      box.Value = Math.Min(Math.Max(Convert.ToDecimal(str), box.Minimum), box.Maximum);
+    }
+    //====================================================================
     // プロトコル　データ送受信
     //====================================================================
     private void comSend(string strSend)
@@ -802,6 +815,7 @@ namespace MC940CR_Link
 
       // 受信
       int byteReadSize = 0;
+      int logReadSize = 0;          // 受信済みログサイズ
       do
       {
         Application.DoEvents();
@@ -824,6 +838,13 @@ namespace MC940CR_Link
             mcType = 0;
           }
         }
+        if (strSend == "br" && byteReadSize != 0)
+        { //特別処理：ログ読み込み
+          // A Linux tty holds at most 4095 unread bytes, fewer than the log, so the log is moved
+          // into recvCom as it arrives and byteReadSize counts what has been moved.
+          logReadSize += serialPort.Read(recvCom, logReadSize, Math.Min(byteReadSize, recvSize - logReadSize));
+          byteReadSize = logReadSize;
+        }
       } while (byteReadSize < recvSize && !timeOut);
       timerTimeOut.Enabled = false;
       // While writing, a timeout still counts as success, and whatever arrived is read.
@@ -834,7 +855,7 @@ namespace MC940CR_Link
           mcType = 2;
         // Reads exactly recvSize bytes into the start of recvCom. Any bytes beyond that stay in
         // the port buffer until the next DiscardInBuffer.
-        serialPort.Read(recvCom, 0, recvSize);
+        if (strSend != "br") serialPort.Read(recvCom, 0, recvSize);
       }
       else
       { // タイムアウトしたとき=受信で読み切れなかったとき
@@ -928,7 +949,7 @@ namespace MC940CR_Link
             disp = string.Format("{0:G}", bData);
             break;
         }
-        dataArray[i].Text = disp;
+        setDataText(dataArray[i], disp);
       }
       // ランニング情報表示
       dispModeFlag();
@@ -1602,7 +1623,7 @@ namespace MC940CR_Link
         // bit 2 gives 0x0003.
         wData = (ushort)(wData & (0xffff ^ bBit));  // ビットをOFFにする
       }
-      dataArray[3].Text = string.Format("{0:G}", wData);
+      setDataText(dataArray[3], string.Format("{0:G}", wData));
       // Setting 9 can only be edited while checkMode2 is unchecked.
       if (bNo == 2) data9.Enabled = !checkMode2.Checked;
     }
@@ -1614,9 +1635,9 @@ namespace MC940CR_Link
     {
       // Setting 38 follows whichever radio button is checked. This handler also runs for the
       // button being unchecked, which is harmless because only the checked one matches.
-      if (radioButtonTurbo0.Checked) dataArray[38].Text = "0";
-      if (radioButtonTurbo1.Checked) dataArray[38].Text = "1";
-      if (radioButtonTurbo2.Checked) dataArray[38].Text = "2";
+      if (radioButtonTurbo0.Checked) setDataText(dataArray[38], "0");
+      if (radioButtonTurbo1.Checked) setDataText(dataArray[38], "1");
+      if (radioButtonTurbo2.Checked) setDataText(dataArray[38], "2");
     }
 
     //====================================================================
@@ -1624,8 +1645,8 @@ namespace MC940CR_Link
     //====================================================================
     private void radioButtonBecVol_CheckedChanged(object sender, EventArgs e)
     {
-      if (radioButtonBecVol0.Checked) dataArray[43].Text = "0";
-      if (radioButtonBecVol1.Checked) dataArray[43].Text = "1";
+      if (radioButtonBecVol0.Checked) setDataText(dataArray[43], "0");
+      if (radioButtonBecVol1.Checked) setDataText(dataArray[43], "1");
     }
     //====================================================================
     // lead angle use チェックボックス
@@ -1635,13 +1656,13 @@ namespace MC940CR_Link
       if (checkBoxLeadAngleUse.Checked)
       {
         // Setting 27 is the lead angle on/off flag that is sent to the controller.
-        dataArray[27].Text = "1"; // 1:lead angle on, 0:off
+        setDataText(dataArray[27], "1"); // 1:lead angle on, 0:off
         panelLeadAngleData.Enabled = true;
         panelDispLeadAngle.Enabled = true;
       }
       else
       {
-        dataArray[27].Text = "0";
+        setDataText(dataArray[27], "0");
         panelLeadAngleData.Enabled = false;
       }
       drawGraph();
@@ -2091,18 +2112,17 @@ namespace MC940CR_Link
               // boxes. For example dropX 117 on a 233 px chart gives about 65270, which becomes
               // 65200.
               int tmpX = 10 * dropX * chartW / PbWidth; tmpX = (tmpX / 100) * 100;
-              dataArray[i + 1].Text = string.Format("{0:0}", tmpX);
+              setDataText(dataArray[i + 1], string.Format("{0:0}", tmpX));
               // Boost angles are measured up from the base line. The base angle is measured from
               // the bottom.
               float tmpY = (float)(leadAngleY - dropY) * chartH / PbHeight;
-              // Setting Text does not clamp to Maximum. Range checks and the Write button follow
-              // dataErrorCheck and the colours.
-              dataArray[i].Text = string.Format("{0:0.0}", tmpY);
+              // setDataText clamps the value to the box's range, as Windows does with a Text set.
+              setDataText(dataArray[i], string.Format("{0:0.0}", tmpY));
             }
             else
             {
               float tmpY = (float)(PbHeight - dropY) * chartH / PbHeight;
-              dataArray[26].Text = string.Format("{0:0.0}", tmpY);
+              setDataText(dataArray[26], string.Format("{0:0.0}", tmpY));
             }
             drawGraph();
             dataErrorCheck();

@@ -1,0 +1,169 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MC940CR_Link.Tests
+{
+  //====================================================================
+  // Read, Write, Default, Log Get and Log Clear against the stand-in
+  //====================================================================
+  public class ReadTests : IClassFixture<StandIn>
+  {
+    private readonly StandIn standIn;
+    public ReadTests(StandIn standIn) { this.standIn = standIn; }
+
+    [Fact]
+    public void ReadShowsTheControllersSettings()
+    {
+      FormMain form = Ui.Start(standIn.Port);
+      try
+      {
+        Ui.Answer(() => Ui.Click(form, "buttonRead"), f => false);
+        NumericUpDown[] data = Ui.Get<NumericUpDown[]>(form, "dataArray");
+        Assert.Equal("3.5", data[8].Text);
+        Assert.Equal("400", data[10].Text);
+        Assert.Equal("20000", data[29].Text);
+        Assert.Equal(20000m, data[29].Value);
+        Assert.Equal("MC940CR", Ui.Get<TextBox>(form, "textBoxMcName").Text);
+        Assert.Equal("Ver. 12", Ui.Get<Label>(form, "labelFirmware").Text);
+        Assert.True(Ui.Get<RoundButton>(form, "buttonWrite").Enabled);
+      }
+      finally
+      {
+        form.Close();
+      }
+    }
+  }
+
+  public class WriteTests : IClassFixture<StandIn>
+  {
+    private readonly StandIn standIn;
+    public WriteTests(StandIn standIn) { this.standIn = standIn; }
+
+    private static void readWrite(FormMain form, NumericUpDown[] data)
+    {
+      Ui.Click(form, "buttonRead");
+      data[0].Value = 1600;
+      data[8].Value = 4.2m;
+      Ui.Click(form, "buttonWrite");
+    }
+
+    [Fact]
+    public void WriteStoresTheBoxesInTheController()
+    {
+      FormMain form = Ui.Start(standIn.Port);
+      try
+      {
+        NumericUpDown[] data = Ui.Get<NumericUpDown[]>(form, "dataArray");
+        string seen = Ui.Answer(() => readWrite(form, data), f => false);
+        Assert.Equal("", seen);
+        Assert.Equal("Completion.", Ui.Get<ToolStripStatusLabel>(form, "LabelStatus").Text);
+        data[0].Value = 1500;
+        data[8].Value = 3.0m;
+        Ui.Click(form, "buttonRead");
+        Assert.Equal("1600", data[0].Text);
+        Assert.Equal("4.2", data[8].Text);
+      }
+      finally
+      {
+        form.Close();
+      }
+    }
+
+    [Fact]
+    public void DefaultRestoresTheControllersDefaults()
+    {
+      FormMain form = Ui.Start(standIn.Port);
+      try
+      {
+        NumericUpDown[] data = Ui.Get<NumericUpDown[]>(form, "dataArray");
+        Ui.Answer(() => { readWrite(form, data); Ui.Click(form, "buttonDefaultWrite"); }, f => false);
+        Assert.Equal("1500", data[0].Text);
+        Assert.Equal("3.5", data[8].Text);
+        Assert.Equal(1500m, data[0].Value);
+      }
+      finally
+      {
+        form.Close();
+      }
+    }
+  }
+
+  //====================================================================
+  // A log of three samples: 100 V and 50 A counts at a period of 1000, then 40 A counts at a
+  // stopped motor, then empty.
+  //====================================================================
+  public class LogStandIn : StandIn
+  {
+    public static readonly string LogFile = Path.Combine(Path.GetTempPath(), "mc-test-log.bin");
+    public LogStandIn() : base("--log " + writeLog()) { }
+
+    private static string writeLog()
+    {
+      byte[] log = new byte[4096];
+      for (int i = 0; i < log.Length; i++) log[i] = 0xff;
+      byte[] head = { 100, 50, 0xe8, 0x03, 110, 40, 0xff, 0xff };
+      head.CopyTo(log, 0);
+      File.WriteAllBytes(LogFile, log);
+      return LogFile;
+    }
+  }
+
+  public class LogTests : IClassFixture<LogStandIn>
+  {
+    private readonly StandIn standIn;
+    public LogTests(LogStandIn standIn) { this.standIn = standIn; }
+
+    [Fact]
+    public void LogGetDecodesTheLogAndOpensTheLogWindow()
+    {
+      FormMain form = Ui.Start(standIn.Port);
+      try
+      {
+        Ui.Answer(() => Ui.Click(form, "buttonLogGet"), f => false);
+        Assert.Equal(8.52, FormMain.logVolt[0], 2);
+        Assert.Equal(103, FormMain.logCur[0]);
+        Assert.Equal(20000, FormMain.logRev[0]);
+        Assert.Equal(82, FormMain.logCur[1]);
+        Assert.Equal(0, FormMain.logRev[1]);
+        Assert.Equal(-1, FormMain.logVolt[2]);
+        Assert.Equal(-1, FormMain.logCur[2]);
+        Assert.Equal(-1, FormMain.logRev[2]);
+        Assert.True(Ui.Get<FormLog>(form, "formLog").Visible);
+      }
+      finally
+      {
+        form.Close();
+      }
+    }
+  }
+
+  public class LogClearTests : IClassFixture<LogStandIn>
+  {
+    private readonly StandIn standIn;
+    public LogClearTests(LogStandIn standIn) { this.standIn = standIn; }
+
+    [Fact]
+    public void LogClearEmptiesTheLog()
+    {
+      FormMain form = Ui.Start(standIn.Port);
+      try
+      {
+        Ui.Answer(() =>
+        {
+          Ui.Click(form, "buttonLogClear");
+          Ui.Click(form, "buttonLogGet");
+        }, f => false);
+        for (int i = 0; i < 1023; i++)
+        {
+          Assert.Equal(-1, FormMain.logCur[i]);
+          Assert.Equal(-1, FormMain.logRev[i]);
+        }
+      }
+      finally
+      {
+        form.Close();
+      }
+    }
+  }
+}
