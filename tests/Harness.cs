@@ -50,11 +50,11 @@ namespace MC940CR_Link.Tests
       BindingFlags.NonPublic;
 
     // Starts the main window as Program does, with the given port saved.
-    public static FormMain Start(string port)
+    public static FormMain Start(string port, Func<Form, bool> answer = null)
     {
       Properties.Settings.Default.ComPort = port;
       FormMain form = new FormMain();
-      Answer(() => { form.Show(); Application.DoEvents(); }, f => false);
+      Answer(() => { form.Show(); Application.DoEvents(); }, answer ?? (f => false));
       return form;
     }
 

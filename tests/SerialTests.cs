@@ -166,4 +166,92 @@ namespace MC940CR_Link.Tests
       }
     }
   }
+
+  //====================================================================
+  // The checks that a reply goes through
+  //====================================================================
+  public class SilentPort : StandIn
+  {
+    public SilentPort() : base("socat", "pty,raw,echo=0,link={0} \"SYSTEM:sleep 600\"") { }
+  }
+
+  public class SilentPortTests : IClassFixture<SilentPort>
+  {
+    private readonly StandIn standIn;
+    public SilentPortTests(SilentPort standIn) { this.standIn = standIn; }
+
+    [Fact]
+    public void APortThatNeverAnswersIsACommunicationFault()
+    {
+      FormMain form = Ui.Start(standIn.Port);
+      try
+      {
+        string seen = Ui.Answer(() => Ui.Click(form, "buttonRead"), f => false);
+        Assert.Equal("RS232 communication fault.\n", seen);
+        Assert.Equal("Ver. --", Ui.Get<Label>(form, "labelFirmware").Text);
+        Assert.False(Ui.Get<RoundButton>(form, "buttonWrite").Enabled);
+      }
+      finally
+      {
+        form.Close();
+      }
+    }
+  }
+
+  public class OtherModel : StandIn
+  {
+    public OtherModel() : base("--model 2") { }
+  }
+
+  public class OtherModelTests : IClassFixture<OtherModel>
+  {
+    private readonly StandIn standIn;
+    public OtherModelTests(OtherModel standIn) { this.standIn = standIn; }
+
+    [Fact]
+    public void AnotherModelIsRefusedAndTheBoxesStay()
+    {
+      FormMain form = Ui.Start(standIn.Port);
+      try
+      {
+        string seen = Ui.Answer(() => Ui.Click(form, "buttonRead"), f => false);
+        Assert.Equal("MC type is different.\n", seen);
+        Assert.Equal("MC401CR", Ui.Get<TextBox>(form, "textBoxMcName").Text);
+        Assert.Equal("", Ui.Get<NumericUpDown[]>(form, "dataArray")[0].Text);
+        Assert.False(Ui.Get<RoundButton>(form, "buttonWrite").Enabled);
+      }
+      finally
+      {
+        form.Close();
+      }
+    }
+  }
+
+  public class OlderType : StandIn
+  {
+    public OlderType() : base("--text") { }
+  }
+
+  public class OlderTypeTests : IClassFixture<OlderType>
+  {
+    private readonly StandIn standIn;
+    public OlderTypeTests(OlderType standIn) { this.standIn = standIn; }
+
+    [Fact]
+    public void TheTextReplyIsReadAsTheOlderType()
+    {
+      FormMain form = Ui.Start(standIn.Port);
+      try
+      {
+        Ui.Answer(() => Ui.Click(form, "buttonRead"), f => false);
+        Assert.Equal(1, Ui.Get<int>(form, "mcType"));
+        Assert.Equal("Ver. 12", Ui.Get<Label>(form, "labelFirmware").Text);
+        Assert.Equal("MC940CR", Ui.Get<TextBox>(form, "textBoxMcName").Text);
+      }
+      finally
+      {
+        form.Close();
+      }
+    }
+  }
 }
