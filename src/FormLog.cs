@@ -379,9 +379,9 @@ namespace MC940CR_Link
             else
             {
                 radioButtonTimeSpan480.Checked = true;
+                comboBoxTime.SelectedIndex = 0;
                 for (int i = 0; i < 10; i++)
                 {
-                    comboBoxTime.SelectedIndex = 0;
                     // Slot i covers es from i*60-1 up to (i+1)*60-1. For example, es = 130 selects
                     // index 2, which is "120s". If no slot matches, index 0 is left selected.
                     if (es < ((i + 1) * 60 - 1) & es >= (i * 60 - 1))

@@ -758,10 +758,12 @@ namespace MC940CR_Link
     //====================================================================
     private void setDataText(NumericUpDown box, string str)
     {
-      // Windows turns a Text set by the program into the Value at once, within the box's range.
-      // Mono does so only some of the time, and Write, the checks and the chart read the Value.
+      // Windows turns a Text set by the program into the Value at once, within the box's range,
+      // and shows it with the box's decimal places. Mono does so only some of the time, and
+      // Write, the checks and the chart read the Value. Setting DecimalPlaces formats the text.
       box.Text = str;
       box.Value = Math.Min(Math.Max(Convert.ToDecimal(str), box.Minimum), box.Maximum);
+      box.DecimalPlaces = box.DecimalPlaces;
     }
     //====================================================================
     // プロトコル　データ送受信
