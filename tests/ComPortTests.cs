@@ -35,51 +35,36 @@ namespace MC940CR_Link.Tests
     [Fact]
     public void WithNoSavedPortTheDialogChoosesAndRemembersIt()
     {
-      FormMain form = Ui.Start("", f => choose(f, standIn.Port));
-      try
+      Ui.Run("", form =>
       {
         Assert.True(Ui.Get<SerialPort>(form, "serialPort").IsOpen);
         Properties.Settings.Default.Reload();
         Assert.Equal(standIn.Port, Properties.Settings.Default.ComPort);
-      }
-      finally
-      {
-        form.Close();
-      }
+      }, f => choose(f, standIn.Port));
     }
 
     [Fact]
     public void TheMenuOpensThePortChosenInTheDialog()
     {
-      FormMain form = Ui.Start("/dev/no-such-port");
-      try
+      Ui.Run("/dev/no-such-port", form =>
       {
         Assert.False(Ui.Get<SerialPort>(form, "serialPort").IsOpen);
         Ui.Answer(() => menu(form), f => choose(f, standIn.Port));
         Assert.True(Ui.Get<SerialPort>(form, "serialPort").IsOpen);
         Assert.Equal(standIn.Port, Ui.Get<TextBox>(form, "textBoxComName").Text);
-      }
-      finally
-      {
-        form.Close();
-      }
+      });
     }
 
     [Fact]
     public void AnEmptyNameShowsTheDialogAgain()
     {
-      FormMain form = Ui.Start(standIn.Port);
-      try
+      Ui.Run(standIn.Port, form =>
       {
         int shown = 0;
         Ui.Answer(() => menu(form), f => choose(f, shown++ == 0 ? "" : null));
         Assert.Equal(2, shown);
         Assert.False(Ui.Get<SerialPort>(form, "serialPort").IsOpen);
-      }
-      finally
-      {
-        form.Close();
-      }
+      });
     }
   }
 }

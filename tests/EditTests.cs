@@ -12,12 +12,10 @@ namespace MC940CR_Link.Tests
     private readonly StandIn standIn;
     public EditTests(StandIn standIn) { this.standIn = standIn; }
 
-    private FormMain readForm(out NumericUpDown[] data)
+    private static NumericUpDown[] read(FormMain form)
     {
-      FormMain form = Ui.Start(standIn.Port);
       Ui.Click(form, "buttonRead");
-      data = Ui.Get<NumericUpDown[]>(form, "dataArray");
-      return form;
+      return Ui.Get<NumericUpDown[]>(form, "dataArray");
     }
 
     // Types into a box as the keyboard does, then raises KeyUp.
@@ -38,11 +36,10 @@ namespace MC940CR_Link.Tests
     [Fact]
     public void RangeChecksColourTheBoxAndHoldWrite()
     {
-      NumericUpDown[] data;
-      FormMain form = readForm(out data);
-      RoundButton write = Ui.Get<RoundButton>(form, "buttonWrite");
-      try
+      Ui.Run(standIn.Port, form =>
       {
+        NumericUpDown[] data = read(form);
+        RoundButton write = Ui.Get<RoundButton>(form, "buttonWrite");
         type(data[0], "900");
         Assert.Equal(Color.DeepSkyBlue, data[0].BackColor);
         Assert.Equal("A value is too small.", status(form));
@@ -61,20 +58,15 @@ namespace MC940CR_Link.Tests
         Assert.Equal(Color.Red, data[1].BackColor);
         Assert.Equal("A value is empty.", status(form));
         Assert.False(write.Enabled);
-      }
-      finally
-      {
-        form.Close();
-      }
+      });
     }
 
     [Fact]
     public void FlagsAndRadiosSetTheirSettings()
     {
-      NumericUpDown[] data;
-      FormMain form = readForm(out data);
-      try
+      Ui.Run(standIn.Port, form =>
       {
+        NumericUpDown[] data = read(form);
         Assert.Equal(5m, data[3].Value);
         Ui.Get<CheckBox>(form, "checkMode1").Checked = true;
         Assert.Equal(7m, data[3].Value);
@@ -96,21 +88,16 @@ namespace MC940CR_Link.Tests
         use.Checked = true;
         Assert.Equal(1m, data[27].Value);
         Assert.True(Ui.Get<Panel>(form, "panelDispLeadAngle").Enabled);
-      }
-      finally
-      {
-        form.Close();
-      }
+      });
     }
 
     [Fact]
     public void LeadAnglesMustRiseAndRpmMustNotFall()
     {
-      NumericUpDown[] data;
-      FormMain form = readForm(out data);
-      RoundButton write = Ui.Get<RoundButton>(form, "buttonWrite");
-      try
+      Ui.Run(standIn.Port, form =>
       {
+        NumericUpDown[] data = read(form);
+        RoundButton write = Ui.Get<RoundButton>(form, "buttonWrite");
         data[30].Value = 3;
         Assert.Equal(Color.Khaki, data[28].BackColor);
         Assert.Equal(Color.Yellow, data[30].BackColor);
@@ -130,20 +117,15 @@ namespace MC940CR_Link.Tests
         Assert.Equal(39.9m, data[36].Maximum);
         data[36].Value = 30;
         Assert.Equal(29.9m, data[26].Maximum);
-      }
-      finally
-      {
-        form.Close();
-      }
+      });
     }
 
     [Fact]
     public void DraggingTheChartSetsRpmAndAngles()
     {
-      NumericUpDown[] data;
-      FormMain form = readForm(out data);
-      try
+      Ui.Run(standIn.Port, form =>
       {
+        NumericUpDown[] data = read(form);
         PictureBox graph = Ui.Get<PictureBox>(form, "pictureBoxGraph");
         int w = graph.Width - 1;
         int h = graph.Height - 1;
@@ -158,11 +140,7 @@ namespace MC940CR_Link.Tests
         // The base line, away from the points.
         drag(graph, new Point(2, Ui.Get<int>(form, "leadAngleY")), new Point(2, h - 20 * h / 70));
         Assert.InRange(data[26].Value, 19.4m, 20.6m);
-      }
-      finally
-      {
-        form.Close();
-      }
+      });
     }
 
     private static void drag(PictureBox graph, Point from, Point to)

@@ -18,8 +18,7 @@ namespace MC940CR_Link.Tests
     public void ASavedSetFileOpensWithTheSameValues()
     {
       string path = Path.Combine(Path.GetTempPath(), "mc-test-" + Guid.NewGuid().ToString("N") + ".set");
-      FormMain form = Ui.Start(standIn.Port);
-      try
+      Ui.Run(standIn.Port, form =>
       {
         NumericUpDown[] data = Ui.Get<NumericUpDown[]>(form, "dataArray");
         Ui.Click(form, "buttonRead");
@@ -37,28 +36,19 @@ namespace MC940CR_Link.Tests
         Assert.Equal(saved, Array.ConvertAll(data, box => box.Text));
         Assert.Equal(1700m, data[0].Value);
         Assert.Equal(Path.GetDirectoryName(path), Properties.Settings.Default.DataPath);
-      }
-      finally
-      {
-        form.Close();
-        File.Delete(path);
-      }
+      });
+      File.Delete(path);
     }
 
     [Fact]
     public void AnEmptyBoxStopsSave()
     {
-      FormMain form = Ui.Start(standIn.Port);
-      try
+      Ui.Run(standIn.Port, form =>
       {
         Ui.Call(form, "MenuItemSave_Click", form, EventArgs.Empty);
         Assert.Equal(Color.Red, Ui.Get<NumericUpDown[]>(form, "dataArray")[0].BackColor);
         Assert.Equal("There is no set value.", Ui.Get<ToolStripStatusLabel>(form, "LabelStatus").Text);
-      }
-      finally
-      {
-        form.Close();
-      }
+      });
     }
   }
 
@@ -71,8 +61,7 @@ namespace MC940CR_Link.Tests
     public void ASavedLogOpensWithTheSameSamplesAndGears()
     {
       string path = Path.Combine(Path.GetTempPath(), "mc-test-" + Guid.NewGuid().ToString("N") + ".csv");
-      FormMain form = Ui.Start(standIn.Port);
-      try
+      Ui.Run(standIn.Port, form =>
       {
         FormMain.gearData = new string[] { "20", "60", "10", "20", "60" };
         Ui.Answer(() =>
@@ -94,12 +83,8 @@ namespace MC940CR_Link.Tests
         Assert.Equal(-1, FormMain.logCur[2]);
         Assert.Equal(new string[] { "20", "60", "10", "20", "60" }, FormMain.gearData);
         Assert.Equal("Log data " + path, Ui.Get<FormLog>(form, "formLog").Text);
-      }
-      finally
-      {
-        form.Close();
-        File.Delete(path);
-      }
+      });
+      File.Delete(path);
     }
 
     [Fact]
@@ -107,20 +92,15 @@ namespace MC940CR_Link.Tests
     {
       string path = Path.Combine(Path.GetTempPath(), "mc-test-" + Guid.NewGuid().ToString("N") + ".csv");
       File.WriteAllText(path, "Other Data\r\n0,1,2,3\r\n");
-      FormMain form = Ui.Start(standIn.Port);
-      try
+      Ui.Run(standIn.Port, form =>
       {
         FormMain.logCur[0] = 7;
         string seen = Ui.Answer(() => Ui.Get<ToolStripMenuItem>(form, "MenuItemOpenLog").PerformClick(),
           f => Ui.FileDialog(f, path));
         Assert.Equal("It is not a log data of MC940CR.\n", seen);
         Assert.Equal(7, FormMain.logCur[0]);
-      }
-      finally
-      {
-        form.Close();
-        File.Delete(path);
-      }
+      });
+      File.Delete(path);
     }
   }
 }

@@ -58,6 +58,20 @@ namespace MC940CR_Link.Tests
       return form;
     }
 
+    // Starts the main window, runs a test on it and closes it.
+    public static void Run(string port, Action<FormMain> test, Func<Form, bool> answer = null)
+    {
+      FormMain form = Start(port, answer);
+      try
+      {
+        test(form);
+      }
+      finally
+      {
+        form.Close();
+      }
+    }
+
     public static T Get<T>(object obj, string name)
     {
       return (T)obj.GetType().GetField(name, All).GetValue(obj);

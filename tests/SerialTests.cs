@@ -15,8 +15,7 @@ namespace MC940CR_Link.Tests
     [Fact]
     public void ReadShowsTheControllersSettings()
     {
-      FormMain form = Ui.Start(standIn.Port);
-      try
+      Ui.Run(standIn.Port, form =>
       {
         Ui.Answer(() => Ui.Click(form, "buttonRead"), f => false);
         NumericUpDown[] data = Ui.Get<NumericUpDown[]>(form, "dataArray");
@@ -27,11 +26,7 @@ namespace MC940CR_Link.Tests
         Assert.Equal("MC940CR", Ui.Get<TextBox>(form, "textBoxMcName").Text);
         Assert.Equal("Ver. 12", Ui.Get<Label>(form, "labelFirmware").Text);
         Assert.True(Ui.Get<RoundButton>(form, "buttonWrite").Enabled);
-      }
-      finally
-      {
-        form.Close();
-      }
+      });
     }
   }
 
@@ -51,8 +46,7 @@ namespace MC940CR_Link.Tests
     [Fact]
     public void WriteStoresTheBoxesInTheController()
     {
-      FormMain form = Ui.Start(standIn.Port);
-      try
+      Ui.Run(standIn.Port, form =>
       {
         NumericUpDown[] data = Ui.Get<NumericUpDown[]>(form, "dataArray");
         string seen = Ui.Answer(() => readWrite(form, data), f => false);
@@ -63,29 +57,20 @@ namespace MC940CR_Link.Tests
         Ui.Click(form, "buttonRead");
         Assert.Equal("1600", data[0].Text);
         Assert.Equal("4.2", data[8].Text);
-      }
-      finally
-      {
-        form.Close();
-      }
+      });
     }
 
     [Fact]
     public void DefaultRestoresTheControllersDefaults()
     {
-      FormMain form = Ui.Start(standIn.Port);
-      try
+      Ui.Run(standIn.Port, form =>
       {
         NumericUpDown[] data = Ui.Get<NumericUpDown[]>(form, "dataArray");
         Ui.Answer(() => { readWrite(form, data); Ui.Click(form, "buttonDefaultWrite"); }, f => false);
         Assert.Equal("1500", data[0].Text);
         Assert.Equal("3.5", data[8].Text);
         Assert.Equal(1500m, data[0].Value);
-      }
-      finally
-      {
-        form.Close();
-      }
+      });
     }
   }
 
@@ -117,8 +102,7 @@ namespace MC940CR_Link.Tests
     [Fact]
     public void LogGetDecodesTheLogAndOpensTheLogWindow()
     {
-      FormMain form = Ui.Start(standIn.Port);
-      try
+      Ui.Run(standIn.Port, form =>
       {
         Ui.Answer(() => Ui.Click(form, "buttonLogGet"), f => false);
         Assert.Equal(8.52, FormMain.logVolt[0], 2);
@@ -130,11 +114,7 @@ namespace MC940CR_Link.Tests
         Assert.Equal(-1, FormMain.logCur[2]);
         Assert.Equal(-1, FormMain.logRev[2]);
         Assert.True(Ui.Get<FormLog>(form, "formLog").Visible);
-      }
-      finally
-      {
-        form.Close();
-      }
+      });
     }
   }
 
@@ -146,8 +126,7 @@ namespace MC940CR_Link.Tests
     [Fact]
     public void LogClearEmptiesTheLog()
     {
-      FormMain form = Ui.Start(standIn.Port);
-      try
+      Ui.Run(standIn.Port, form =>
       {
         Ui.Answer(() =>
         {
@@ -159,11 +138,7 @@ namespace MC940CR_Link.Tests
           Assert.Equal(-1, FormMain.logCur[i]);
           Assert.Equal(-1, FormMain.logRev[i]);
         }
-      }
-      finally
-      {
-        form.Close();
-      }
+      });
     }
   }
 
@@ -183,18 +158,13 @@ namespace MC940CR_Link.Tests
     [Fact]
     public void APortThatNeverAnswersIsACommunicationFault()
     {
-      FormMain form = Ui.Start(standIn.Port);
-      try
+      Ui.Run(standIn.Port, form =>
       {
         string seen = Ui.Answer(() => Ui.Click(form, "buttonRead"), f => false);
         Assert.Equal("RS232 communication fault.\n", seen);
         Assert.Equal("Ver. --", Ui.Get<Label>(form, "labelFirmware").Text);
         Assert.False(Ui.Get<RoundButton>(form, "buttonWrite").Enabled);
-      }
-      finally
-      {
-        form.Close();
-      }
+      });
     }
   }
 
@@ -211,19 +181,14 @@ namespace MC940CR_Link.Tests
     [Fact]
     public void AnotherModelIsRefusedAndTheBoxesStay()
     {
-      FormMain form = Ui.Start(standIn.Port);
-      try
+      Ui.Run(standIn.Port, form =>
       {
         string seen = Ui.Answer(() => Ui.Click(form, "buttonRead"), f => false);
         Assert.Equal("MC type is different.\n", seen);
         Assert.Equal("MC401CR", Ui.Get<TextBox>(form, "textBoxMcName").Text);
         Assert.Equal("", Ui.Get<NumericUpDown[]>(form, "dataArray")[0].Text);
         Assert.False(Ui.Get<RoundButton>(form, "buttonWrite").Enabled);
-      }
-      finally
-      {
-        form.Close();
-      }
+      });
     }
   }
 
@@ -240,18 +205,13 @@ namespace MC940CR_Link.Tests
     [Fact]
     public void TheTextReplyIsReadAsTheOlderType()
     {
-      FormMain form = Ui.Start(standIn.Port);
-      try
+      Ui.Run(standIn.Port, form =>
       {
         Ui.Answer(() => Ui.Click(form, "buttonRead"), f => false);
         Assert.Equal(1, Ui.Get<int>(form, "mcType"));
         Assert.Equal("Ver. 12", Ui.Get<Label>(form, "labelFirmware").Text);
         Assert.Equal("MC940CR", Ui.Get<TextBox>(form, "textBoxMcName").Text);
-      }
-      finally
-      {
-        form.Close();
-      }
+      });
     }
   }
 }

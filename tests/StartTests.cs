@@ -15,18 +15,13 @@ namespace MC940CR_Link.Tests
     [Fact]
     public void SavedPortOpensAtStart()
     {
-      FormMain form = Ui.Start(standIn.Port);
-      try
+      Ui.Run(standIn.Port, form =>
       {
         Assert.True(Ui.Get<System.IO.Ports.SerialPort>(form, "serialPort").IsOpen);
         Assert.Equal("ComPort was initialized.", Ui.Get<ToolStripStatusLabel>(form, "LabelStatus").Text);
         Assert.True(Ui.Get<RoundButton>(form, "buttonRead").Enabled);
         Assert.False(Ui.Get<RoundButton>(form, "buttonWrite").Enabled);
-      }
-      finally
-      {
-        form.Close();
-      }
+      });
     }
   }
 }
