@@ -207,6 +207,9 @@ namespace MC940CR_Link
         dataArray[i].KeyUp += new System.Windows.Forms.KeyEventHandler(this.dataArray_KeyUp);
         dataArray[i].ValueChanged += new System.EventHandler(this.dataArray_ValueChanged);
         dataArray[i].Leave += new System.EventHandler(this.dataArray_Leave);
+        // Mono's NumericUpDown raises no KeyUp for typed keys; its inner text box does.
+        NumericUpDown box = dataArray[i];
+        box.Controls[1].KeyUp += (s, e) => dataArray_KeyUp(box, e);
       }
       // 値の範囲情報入力
       for (int i = 0; i < 48; i++)
@@ -1924,6 +1927,8 @@ namespace MC940CR_Link
       }
       else
       { //OK
+        // Takes the typed text, as Windows does when the box loses focus.
+        setDataText(dataArray[bNo], dataArray[bNo].Text);
         dataArray[bNo].BackColor = SystemColors.Window;
         if (bNo == 26 || (27 < bNo && bNo < 38))
         {

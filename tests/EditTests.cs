@@ -18,14 +18,18 @@ namespace MC940CR_Link.Tests
       return Ui.Get<NumericUpDown[]>(form, "dataArray");
     }
 
-    // Types into a box as the keyboard does, then raises KeyUp.
+    // Types into a box as the keyboard does, then raises KeyUp on the inner text box that the
+    // keys reach.
     private static void type(NumericUpDown box, string text)
     {
       foreach (Control c in box.Controls)
       {
-        if (c is TextBox) c.Text = text;
+        if (c is TextBox)
+        {
+          c.Text = text;
+          Ui.Raise(c, "OnKeyUp", new KeyEventArgs(Keys.D0));
+        }
       }
-      Ui.Raise(box, "OnKeyUp", new KeyEventArgs(Keys.D0));
     }
 
     private static string status(FormMain form)
@@ -117,6 +121,15 @@ namespace MC940CR_Link.Tests
         Assert.Equal(39.9m, data[36].Maximum);
         data[36].Value = 30;
         Assert.Equal(29.9m, data[26].Maximum);
+
+        // A one-key edit in a box that the Read set is taken when the box loses focus.
+        Point[] points = Ui.Get<Point[]>(form, "mPoint");
+        int y = points[3].Y;
+        type(data[32], "3");
+        Ui.Raise(data[32], "OnLeave", System.EventArgs.Empty);
+        Assert.Equal(3m, data[32].Value);
+        Assert.Equal(Color.Khaki, data[30].BackColor);
+        Assert.True(points[3].Y > y);
       });
     }
 
