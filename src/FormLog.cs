@@ -169,8 +169,10 @@ namespace MC940CR_Link
 
             // New bitmaps are made on each redraw so that they follow the current picture box
             // sizes after a resize.
+            if (pictureBoxGraph.Image != null) pictureBoxGraph.Image.Dispose();
             pictureBoxGraph.Image = new Bitmap(w + 1, h + 1);
             Graphics grV = Graphics.FromImage(pictureBoxGraph.Image);
+            if (pictureBoxGraphRevo.Image != null) pictureBoxGraphRevo.Image.Dispose();
             pictureBoxGraphRevo.Image = new Bitmap(wr + 1, hr + 1);
             Graphics grR = Graphics.FromImage(pictureBoxGraphRevo.Image);
 
@@ -258,7 +260,7 @@ namespace MC940CR_Link
                     }
                     x1 = w * (k - startTime) / timeSpan;
                     x2 = w * (i - startTime) / timeSpan;
-                    if (logV[j] != -1)
+                    if (logV[j] != -1 & logV[b] != -1)
                     {
                         // Voltage full scale is 10 V. For example, 5 V gives y = h*(100-50)/100,
                         // which is mid height.
@@ -266,7 +268,7 @@ namespace MC940CR_Link
                         y2 = (int)(h * (100 - logV[j] * 10) / 100);
                         grV.DrawLine(new Pen(labelVolLine.BackColor, 1), x1, y1, x2, y2);
                     }
-                    if (logA[j] != -1)
+                    if (logA[j] != -1 & logA[b] != -1)
                     {
                         // Current full scale is 400 A. The integer math truncates toward the top
                         // pixel row.
@@ -276,7 +278,7 @@ namespace MC940CR_Link
                     }
                     if (radioButtonRevolution.Checked)
                     {
-                        if (logR[j] != -1)
+                        if (logR[j] != -1 & logR[b] != -1)
                         {
                             // Revolution full scale is 120000 rpm.
                             y1 = hr * (120000 - logR[b]) / 120000;
@@ -286,7 +288,7 @@ namespace MC940CR_Link
                     }
                     else
                     {
-                        if (logS[j] != -1)
+                        if (logS[j] != -1 & logS[b] != -1)
                         {
                             // Speed full scale is 120 km/h.
                             y1 = (int)(hr * (120 - logS[b]) / 120);
@@ -416,10 +418,10 @@ namespace MC940CR_Link
 
             // This maps the mouse pixel to seconds in the window. t2 is the zero-based sample
             // index, one less than the second shown. t = 0 with startTime 0 would give index -1,
-            // so it is excluded.
+            // so it is excluded, as is a mouse dragged out to the left, which gives a negative t.
             int t = timeSpan * e.X / (pictureBoxGraph.Width - 1);
 
-            if (t <= timeSpan & !(t == 0 & startTime == 0))
+            if (t <= timeSpan & t >= 0 & !(t == 0 & startTime == 0))
             {
                 int t2 = t + startTime - 1;
 
@@ -513,18 +515,14 @@ namespace MC940CR_Link
 
         private void calSpeed()
         {
-            // Any empty box leaves every speed at -1, so the speed plot and the readout show
-            // nothing.
-            if (textBoxG1.Text != "" & textBoxG2.Text != ""
-                & textBoxP1.Text != "" & textBoxP2.Text != ""
-                & textBoxTD.Text != "")
+            // Any empty box, or one whose text is not a number yet, leaves every speed at -1, so
+            // the speed plot and the readout show nothing.
+            int g, gs, p, ps;
+            float td;
+            if (int.TryParse(textBoxG1.Text, out g) & int.TryParse(textBoxG2.Text, out gs)
+                & int.TryParse(textBoxP1.Text, out p) & int.TryParse(textBoxP2.Text, out ps)
+                & float.TryParse(textBoxTD.Text, out td))
             {
-                int g = Convert.ToInt32(textBoxG1.Text);
-                int gs = Convert.ToInt32(textBoxG2.Text);
-                int p = Convert.ToInt32(textBoxP1.Text);
-                int ps = Convert.ToInt32(textBoxP2.Text);
-                float td = Convert.ToSingle(textBoxTD.Text);
-
                 // gs and ps are divisors, so zero leaves the speeds marked as missing.
                 if (gs != 0 & ps != 0)
                 {

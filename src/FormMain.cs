@@ -364,6 +364,7 @@ namespace MC940CR_Link
       {
         serialPortSet();
       }
+      else buttonDisp(false); // Cancel leaves the port closed.
     }
 
     //====================================================================
@@ -402,8 +403,8 @@ namespace MC940CR_Link
       }
       // データエラーチェック
       bool allFlg = true;
-      // Write is enabled again only if every one of the 48 boxes holds a value and the last
-      // exchange had no error.
+      // Write is enabled again only if every one of the 48 boxes holds a value, the last
+      // exchange had no error, no box shows an error colour and the data is from an MC940CR.
       for (int i = 0; i < 48; i++)
       {
         if (dataArray[i].Text == "") allFlg = false;
@@ -411,7 +412,8 @@ namespace MC940CR_Link
       if (allFlg & !comErr)
       {
         dispStatus("Completion.", 1);
-        buttonWrite.Enabled = true;
+        dataErrorCheck();
+        if (textBoxMcName.Text != "MC940CR") buttonWrite.Enabled = false;
       }
       this.Cursor = Cursors.Default;
       setLED(false);
@@ -859,8 +861,9 @@ namespace MC940CR_Link
         if (byteReadSize >= 128)
           mcType = 2;
         // Reads exactly recvSize bytes into the start of recvCom. Any bytes beyond that stay in
-        // the port buffer until the next DiscardInBuffer.
-        if (strSend != "br") serialPort.Read(recvCom, 0, recvSize);
+        // the port buffer until the next DiscardInBuffer. A write that timed out with nothing
+        // received has nothing to read, and Read would wait for ever.
+        if (strSend != "br" && byteReadSize != 0) serialPort.Read(recvCom, 0, recvSize);
       }
       else
       { // タイムアウトしたとき=受信で読み切れなかったとき
@@ -898,6 +901,8 @@ namespace MC940CR_Link
       // Cleared first so the CheckedChanged on the real value from leadAngleOnOffSet always fires,
       // which updates index 27 and the panels.
       checkBoxLeadAngleUse.Checked = false;
+      // The colours are reset below, so an rpm order error goes with them.
+      rpmErr = false;
 
       // 10進数表示
       for (int i = 0; i < 48; i++)
@@ -1272,7 +1277,7 @@ namespace MC940CR_Link
       {
         wait(0.1);
         comSend("be");
-        dispStatus("Completion.", 1);
+        if (!comErr) dispStatus("Completion.", 1);
       }
       else
       {
@@ -1338,7 +1343,7 @@ namespace MC940CR_Link
               BinaryReader brR = new BinaryReader(fs);
               // 2番目からデータを配列にいれる
               int count = 2;
-              while (true)
+              while (count < recvCom.Length)
               {
                 try
                 {
@@ -1398,7 +1403,8 @@ namespace MC940CR_Link
                 {
                   // A sample line is used only if its first column matches its position, so a
                   // shifted or hand-edited file does not write into the wrong slot.
-                  if (Convert.ToInt16(words[0]) == linec - 2)
+                  short sec;
+                  if (short.TryParse(words[0], out sec) && sec == linec - 2)
                   {
                     if (words.Length > 1)
                     {
@@ -1421,7 +1427,7 @@ namespace MC940CR_Link
                 }
                 else if (linec > 1025 & linec < 1031)
                 {
-                  gearData[linec - 1026] = words[1];
+                  if (words.Length > 1) gearData[linec - 1026] = words[1];
                 }
                 linec++;
               }
@@ -1429,6 +1435,7 @@ namespace MC940CR_Link
               dispLogData("Log data " + stFname);
             }
           }
+          fs.Close();
           string stDir = System.IO.Path.GetDirectoryName(stFname);
           MC940CR_Link.Properties.Settings.Default.DataPath = stDir;
           MC940CR_Link.Properties.Settings.Default.Save();
@@ -1541,9 +1548,8 @@ namespace MC940CR_Link
         string stFname = fdg.FileName;
         if (strFilter.IndexOf("setting") != -1)
         {
-          // OpenOrCreate does not truncate, so a longer file that was already there keeps its old
-          // tail after the 128 bytes.
-          FileStream fs = new FileStream(stFname, FileMode.OpenOrCreate);
+          // Create empties a file that was already there, so only the 128 bytes are kept.
+          FileStream fs = new FileStream(stFname, FileMode.Create);
           BinaryWriter bw = new BinaryWriter(fs);
           bw.Write(sendDat);
           fs.Close();
@@ -1880,9 +1886,14 @@ namespace MC940CR_Link
       }
       else
       {
-        // Convert.ToSingle throws on text that is not a number.
-        float fNo = Convert.ToSingle(dataArray[bNo].Text);
-        if (fNo < dataMin[bNo])
+        // Text that is not a number, such as a lone minus sign, is marked as an error.
+        float fNo;
+        if (!float.TryParse(dataArray[bNo].Text, out fNo))
+        {
+          dataArray[bNo].BackColor = Color.Red;
+          stMsg = "A value is not a number.";
+        }
+        else if (fNo < dataMin[bNo])
         {
           dataArray[bNo].BackColor = Color.DeepSkyBlue;
           stMsg = "A value is too small.";
@@ -1927,7 +1938,11 @@ namespace MC940CR_Link
       }
       else
       { //OK
-        // Takes the typed text, as Windows does when the box loses focus.
+        // Takes the typed text, as Windows does when the box loses focus. Text that is not a
+        // number gives the old value back.
+        decimal typed;
+        if (!decimal.TryParse(dataArray[bNo].Text, out typed))
+          dataArray[bNo].Text = dataArray[bNo].Value.ToString();
         setDataText(dataArray[bNo], dataArray[bNo].Text);
         dataArray[bNo].BackColor = SystemColors.Window;
         if (bNo == 26 || (27 < bNo && bNo < 38))
@@ -2078,6 +2093,7 @@ namespace MC940CR_Link
         int y = e.Y - dMarkerY;
         int width = pictureBoxGraph.Width;
         int height = pictureBoxGraph.Height;
+        if (pictureBoxGraph2.Image != null) pictureBoxGraph2.Image.Dispose();
         pictureBoxGraph2.Image = new Bitmap(width, height);
         Graphics g = Graphics.FromImage(pictureBoxGraph2.Image);
         g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
@@ -2088,11 +2104,14 @@ namespace MC940CR_Link
           g.FillEllipse(wbb, x - 3, y - 3, 6, 6);
           Pen gpen = new Pen(Color.DarkOrchid, 2);
           g.DrawEllipse(gpen, x - 3, y - 3, 6, 6);
+          wbb.Dispose();
+          gpen.Dispose();
         }
         else
         {
           Pen gpen = new Pen(Color.DeepPink, 2);
           g.DrawLine(gpen, 0, y, width, y);
+          gpen.Dispose();
         }
         g.Dispose();
       }

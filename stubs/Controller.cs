@@ -19,9 +19,10 @@ namespace ControllerStandIn
     private static byte[] log = new byte[4096];      // ログメモリ
     private static int model = 9;                    // 機種コード
     private static bool textReply;                   // 旧タイプ（文字列）で返す
+    private static bool silentWrite;                 // 書き込みに応答しない
 
     //====================================================================
-    // 起動：--model N, --text, --log FILE
+    // 起動：--model N, --text, --log FILE, --silent-write
     //====================================================================
     static void Main(string[] args)
     {
@@ -31,6 +32,7 @@ namespace ControllerStandIn
         if (args[i] == "--model") model = Convert.ToInt32(args[++i]);
         if (args[i] == "--text") textReply = true;
         if (args[i] == "--log") logFile = args[++i];
+        if (args[i] == "--silent-write") silentWrite = true;
       }
       setDefaults();
       for (int i = 0; i < log.Length; i++) log[i] = 0xff;
@@ -57,6 +59,8 @@ namespace ControllerStandIn
             byte[] body = new byte[128];
             if (!readFull(input, body)) return;
             settings = body;
+            // A controller may store the body without a reply; the read-back then decides.
+            if (silentWrite) continue;
             reply = cmd;
             break;
           case "dl":

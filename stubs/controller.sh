@@ -1,7 +1,7 @@
 #!/bin/bash
 # Stand-in for the motor controller: builds the stand-in (Controller.cs) and the pty shim
 # (ptyshim.c) into stubs/bin, then serves the stand-in on a pseudo-terminal at PATH.
-# Usage: controller.sh [PATH [--model N] [--text] [--log FILE]]   (no PATH: only build)
+# Usage: controller.sh [PATH [--model N] [--text] [--log FILE] [--silent-write]]   (no PATH: only build)
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
 mkdir -p "$here/bin"

@@ -52,6 +52,10 @@ namespace MC940CR_Link.Tests
         Ui.Answer(() => menu(form), f => choose(f, standIn.Port));
         Assert.True(Ui.Get<SerialPort>(form, "serialPort").IsOpen);
         Assert.Equal(standIn.Port, Ui.Get<TextBox>(form, "textBoxComName").Text);
+
+        Ui.Answer(() => menu(form), f => choose(f, null));
+        Assert.False(Ui.Get<SerialPort>(form, "serialPort").IsOpen);
+        Assert.False(Ui.Get<RoundButton>(form, "buttonRead").Enabled);
       });
     }
 

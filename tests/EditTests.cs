@@ -48,6 +48,8 @@ namespace MC940CR_Link.Tests
         Assert.Equal(Color.DeepSkyBlue, data[0].BackColor);
         Assert.Equal("A value is too small.", status(form));
         Assert.False(write.Enabled);
+        Ui.Click(form, "buttonLogClear");
+        Assert.False(write.Enabled);
         type(data[0], "3000");
         Assert.Equal(Color.Red, data[0].BackColor);
         Assert.Equal("A value is too large.", status(form));
@@ -55,6 +57,15 @@ namespace MC940CR_Link.Tests
         Assert.Equal("A value is empty.", status(form));
         type(data[0], "1500");
         Assert.Equal(SystemColors.Window, data[0].BackColor);
+        Assert.True(write.Enabled);
+
+        // A lone minus sign is no number: an error until the box gives its value back on leave.
+        type(data[0], "-");
+        Assert.Equal(Color.Red, data[0].BackColor);
+        Assert.Equal("A value is not a number.", status(form));
+        Assert.False(write.Enabled);
+        Ui.Raise(data[0], "OnLeave", System.EventArgs.Empty);
+        Assert.Equal("1500", data[0].Text);
         Assert.True(write.Enabled);
 
         type(data[1], "");

@@ -75,6 +75,10 @@ namespace MC940CR_Link.Tests
       Ui.Call(log, "calSpeed");
       Assert.Equal(-1, Ui.Get<float[]>(log, "logS")[0]);
 
+      Ui.Get<TextBox>(log, "textBoxP1").Text = "5a";
+      Ui.Call(log, "calSpeed");
+      Assert.Equal(-1, Ui.Get<float[]>(log, "logS")[0]);
+
       Ui.Get<TextBox>(log, "textBoxP1").Text = "5";
       Assert.Equal("5", Properties.Settings.Default.PulleySmall);
       Assert.Equal(28.3, Ui.Get<float[]>(log, "logS")[0], 1);
@@ -96,6 +100,10 @@ namespace MC940CR_Link.Tests
       Assert.Equal("30000 rpm", lines[3]);
       Assert.True(readout.Visible);
 
+      // Dragged out past the left edge, the mouse is off the graph.
+      Ui.Raise(graph, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, -10, 10, 0));
+      Assert.False(readout.Visible);
+      Ui.Raise(graph, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 100, 10, 0));
       Ui.Raise(graph, "OnMouseLeave", EventArgs.Empty);
       Assert.False(readout.Visible);
       log.Close();

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -70,6 +71,35 @@ namespace MC940CR_Link.Tests
         Assert.Equal("1500", data[0].Text);
         Assert.Equal("3.5", data[8].Text);
         Assert.Equal(1500m, data[0].Value);
+      });
+    }
+  }
+
+  public class SilentWrite : StandIn
+  {
+    public SilentWrite() : base("--silent-write") { }
+  }
+
+  public class SilentWriteTests : IClassFixture<SilentWrite>
+  {
+    private readonly StandIn standIn;
+    public SilentWriteTests(SilentWrite standIn) { this.standIn = standIn; }
+
+    [Fact]
+    public void AWriteWithNoReplyIsDecidedByTheReadBack()
+    {
+      Ui.Run(standIn.Port, form =>
+      {
+        NumericUpDown[] data = Ui.Get<NumericUpDown[]>(form, "dataArray");
+        string seen = Ui.Answer(() =>
+        {
+          Ui.Click(form, "buttonRead");
+          data[0].Value = 1600;
+          Ui.Click(form, "buttonWrite");
+        }, f => false);
+        Assert.Equal("", seen);
+        Assert.Equal("Completion.", Ui.Get<ToolStripStatusLabel>(form, "LabelStatus").Text);
+        Assert.Equal("1600", data[0].Text);
       });
     }
   }
@@ -189,6 +219,28 @@ namespace MC940CR_Link.Tests
         Assert.Equal("", Ui.Get<NumericUpDown[]>(form, "dataArray")[0].Text);
         Assert.False(Ui.Get<RoundButton>(form, "buttonWrite").Enabled);
       });
+    }
+
+    [Fact]
+    public void BoxesFromAFileAreNotWrittenToAnotherModel()
+    {
+      // A settings file of an MC940CR: setting 21, the model code, is 9.
+      string path = Path.Combine(Path.GetTempPath(), "mc-test-" + Guid.NewGuid().ToString("N") + ".set");
+      byte[] file = new byte[128];
+      file[42] = 9;
+      File.WriteAllBytes(path, file);
+      Ui.Run(standIn.Port, form =>
+      {
+        string seen = Ui.Answer(() =>
+        {
+          Ui.Get<ToolStripMenuItem>(form, "MenuItemOpen").PerformClick();
+          Ui.Click(form, "buttonRead");
+        }, f => Ui.FileDialog(f, path));
+        Assert.Equal("MC type is different.\n", seen);
+        Assert.NotEqual("", Ui.Get<NumericUpDown[]>(form, "dataArray")[0].Text);
+        Assert.False(Ui.Get<RoundButton>(form, "buttonWrite").Enabled);
+      });
+      File.Delete(path);
     }
   }
 
