@@ -1941,9 +1941,9 @@ namespace MC940CR_Link
         // Takes the typed text, as Windows does when the box loses focus. Text that is not a
         // number gives the old value back.
         decimal typed;
-        if (!decimal.TryParse(dataArray[bNo].Text, out typed))
-          dataArray[bNo].Text = dataArray[bNo].Value.ToString();
-        setDataText(dataArray[bNo], dataArray[bNo].Text);
+        string text = decimal.TryParse(dataArray[bNo].Text, out typed) ?
+          dataArray[bNo].Text : dataArray[bNo].Value.ToString();
+        setDataText(dataArray[bNo], text);
         dataArray[bNo].BackColor = SystemColors.Window;
         if (bNo == 26 || (27 < bNo && bNo < 38))
         {
