@@ -105,12 +105,12 @@ namespace MC940CR_Link
       // form is cut off just below the logo.
       if (DebugMode)
       {
-        this.Width = Convert.ToInt32(909);
-        this.Height = Convert.ToInt32(739);
+        this.Width = 909;
+        this.Height = 739;
         this.panelTestDisp.Visible = true;
         return;
       }
-      this.Width = Convert.ToInt32(909);
+      this.Width = 909;
       this.Height = this.pictureBoxLogo.Top + 90;
       this.panelTestDisp.Visible = false;
     }
@@ -1024,7 +1024,7 @@ namespace MC940CR_Link
     {
       // Bits 0 to 4 of word 4 (setting 3) drive checkMode0 to checkMode4. Setting each box fires
       // checkMode_CheckedChanged, which writes the same bit back into setting 3.
-      ushort bData = recvDat[04];
+      ushort bData = recvDat[4];
 
       // 比較で読み出して、True/Falseを判定して、CheckBoxに表示設定
       checkMode0.Checked = ((bData & 0x0001) != 0);
@@ -1079,7 +1079,7 @@ namespace MC940CR_Link
     public void leadAngleOnOffSet()
     {
       ushort bLeadAngleONOFF = recvDat[28];
-      checkBoxLeadAngleUse.Checked = (bLeadAngleONOFF == 0 ? false : true);
+      checkBoxLeadAngleUse.Checked = bLeadAngleONOFF != 0;
     }
 
     //====================================================================
@@ -1088,14 +1088,14 @@ namespace MC940CR_Link
     private float calVolt(UInt16 voltData)
     { // 0.1V単位
       // Raw counts to volts, the inverse of the write formula. For example 155 gives about 3.3.
-      float fData = (float)voltData;
+      float fData = voltData;
       fData = (float)(fData * 66.0f * 3.3 / 1023 / 10);
       return fData;
     }
 
     private float data2Volt(float voltData)
     { // 0.1V単位
-      float fData = (float)voltData;
+      float fData = voltData;
       // Log samples are 8 bits, so this adds a factor of 4 to match the scale of a 10-bit reading.
       fData = (float)(fData * 66.0f * 3.3 / 1023 / 10 * 4);
       return fData;
@@ -1104,7 +1104,7 @@ namespace MC940CR_Link
     //------------------------------------電流1A単位
     private double calCurrent(UInt16 CurrentData)
     { // 1A単位
-      double dData = Convert.ToInt32(CurrentData);
+      double dData = CurrentData;
       // Counts to amps with 6.25 mV per amp, then rounded to the nearest 10 A. For example 200
       // counts gives 103.2 A, which shows as 100.
       dData = dData * 3.3 / convCurrent / 1023;
@@ -1178,7 +1178,7 @@ namespace MC940CR_Link
         // voltage, current, then a 16-bit speed period, low byte first.
         for (int i = 2; i < 4098; i++)
         {
-          ftemp = (Convert.ToInt32(recvCom[i]));
+          ftemp = recvCom[i];
           if (DebugMode)
           {
             if (i > 2) recvs.Append(",");
@@ -1210,7 +1210,7 @@ namespace MC940CR_Link
               }
               break;
             case 0:
-              ftemp1 = (float)ftemp;
+              ftemp1 = ftemp;
               break;
             case 1:
               // At i % 4 == 1 the record index has already moved on by one, so icount-1 is the
@@ -1578,7 +1578,7 @@ namespace MC940CR_Link
       stB.Append("Time(s),Voltage(V),Current(A),Revolution(rpm)\r\n");
       for (int i = 0; i < 1024; i++)
       {
-        stB.Append(Convert.ToInt16(i));
+        stB.Append(i);
         stB.Append(",");
         // Empty samples (-1) are written as blank fields, which fileOpen reads back as -1.
         if (logVolt[i] != -1)
@@ -1619,7 +1619,7 @@ namespace MC940CR_Link
       int bNo = Convert.ToInt32(strNo);
 
       // ビットデータ作成
-      ushort bBit = (ushort)Math.Pow(2, (double)bNo);
+      ushort bBit = (ushort)Math.Pow(2, bNo);
       // チェック状態を取得
       bool bState = ((CheckBox)sender).Checked;
       // 書き込み先設定値を読み込み
