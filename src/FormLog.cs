@@ -124,20 +124,17 @@ namespace MC940CR_Link
             int left = pictureBoxGraph.Left;
             y = pictureBoxGraph.Height + 5;
             int minute;
-            int time0;
             // Full mode gives 18 labels every 60 s (0 to 1020). A slice gives 17 labels every 30 s
             // (0 to 480), offset by startTime.
             if (radioButtonTimeSpanFull.Checked)
             {
                 d = 18;
                 minute = 60;
-                time0 = 0;
             }
             else
             { 
                 d = 17;
                 minute = 30;
-                time0 = (startTime == 0 ? 0 : startTime + 1);
             }
             for (int i3 = 0; i3 < d; i3++)
             {
@@ -206,8 +203,7 @@ namespace MC940CR_Link
                 grV.DrawLine(p1, x1, y1, x2, y2);
             }
 
-            int d = 10;
-            d = 12;
+            int d = 12;
 
             for (int i = 1; i < d; i++)
             {

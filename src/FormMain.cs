@@ -126,8 +126,6 @@ namespace MC940CR_Link
       string str = System.Windows.Forms.Application.ProductVersion;
       // タイトルバーに表示する文字列
       this.Text = appProductName + " Ver." + str;
-      // 会社名
-      string str2 = System.Windows.Forms.Application.CompanyName;
     }
 
     //====================================================================
@@ -279,7 +277,6 @@ namespace MC940CR_Link
       buttonLogClear.Enabled = disp;
       setLED(false);
       Color sc;
-      sc = Color.FromArgb(0x5f, 0x5f, 0x5f);
       if (disp) // 無効ならDarkGray
         sc = Color.FromArgb(0x5f, 0x5f, 0x5f);
       else
@@ -1294,7 +1291,6 @@ namespace MC940CR_Link
       if (blink) col = Color.GreenYellow;
       else col = Color.DarkOliveGreen;
       pictureLED.BackColor = col;
-      return;
     }
     private void timerLED_Tick(object sender, EventArgs e)
     {
@@ -1603,7 +1599,6 @@ namespace MC940CR_Link
         stB.Append("\r\n");
       }
       runData = stB.ToString();
-      return;
     }
 
     //====================================================================
