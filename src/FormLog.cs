@@ -549,8 +549,8 @@ namespace MC940CR_Link
         {
             // Only 1 to 3 digits are accepted. Text that does not match is neither saved nor
             // plotted, so partial typing keeps the last good value.
-            System.Text.RegularExpressions.Regex matche = new System.Text.RegularExpressions.Regex("^[0-9]{1,3}$");
-            if (matche.IsMatch(textBoxG1.Text))
+            System.Text.RegularExpressions.Regex pattern = new System.Text.RegularExpressions.Regex("^[0-9]{1,3}$");
+            if (pattern.IsMatch(textBoxG1.Text))
             {
                 FormMain.gearData[0] = textBoxG1.Text;
 
@@ -563,9 +563,9 @@ namespace MC940CR_Link
         }
         private void textBoxG2_TextChanged(object sender, EventArgs e)
         {
-            System.Text.RegularExpressions.Regex matche = new System.Text.RegularExpressions.Regex("^[0-9]{1,3}$");
+            System.Text.RegularExpressions.Regex pattern = new System.Text.RegularExpressions.Regex("^[0-9]{1,3}$");
             // The spur gear must also be above zero because it is a divisor in calSpeed.
-            if (matche.IsMatch(textBoxG2.Text) && Convert.ToInt32(textBoxG2.Text) > 0)
+            if (pattern.IsMatch(textBoxG2.Text) && Convert.ToInt32(textBoxG2.Text) > 0)
             {
                 FormMain.gearData[1] = textBoxG2.Text;
 
@@ -578,8 +578,8 @@ namespace MC940CR_Link
         }
         private void textBoxP1_TextChanged(object sender, EventArgs e)
         {
-            System.Text.RegularExpressions.Regex matche = new System.Text.RegularExpressions.Regex("^[0-9]{1,3}$");
-            if (matche.IsMatch(textBoxP1.Text))
+            System.Text.RegularExpressions.Regex pattern = new System.Text.RegularExpressions.Regex("^[0-9]{1,3}$");
+            if (pattern.IsMatch(textBoxP1.Text))
             {
                 FormMain.gearData[2] = textBoxP1.Text;
 
@@ -592,9 +592,9 @@ namespace MC940CR_Link
         }
         private void textBoxP2_TextChanged(object sender, EventArgs e)
         {
-            System.Text.RegularExpressions.Regex matche = new System.Text.RegularExpressions.Regex("^[0-9]{1,3}$");
+            System.Text.RegularExpressions.Regex pattern = new System.Text.RegularExpressions.Regex("^[0-9]{1,3}$");
             // The large pulley must be above zero because it is a divisor in calSpeed.
-            if (matche.IsMatch(textBoxP2.Text) && Convert.ToInt32(textBoxP2.Text) > 0)
+            if (pattern.IsMatch(textBoxP2.Text) && Convert.ToInt32(textBoxP2.Text) > 0)
             {
                 FormMain.gearData[3] = textBoxP2.Text;
 
@@ -609,9 +609,9 @@ namespace MC940CR_Link
         {
             // The tire diameter may have a decimal point, up to 5 characters, and must parse to
             // below 999 mm.
-            System.Text.RegularExpressions.Regex matche = new System.Text.RegularExpressions.Regex("^[0-9.]{1,5}$");
+            System.Text.RegularExpressions.Regex pattern = new System.Text.RegularExpressions.Regex("^[0-9.]{1,5}$");
             float tireDiameter;
-            if (matche.IsMatch(textBoxTD.Text) && float.TryParse(textBoxTD.Text, out tireDiameter) && tireDiameter < 999)
+            if (pattern.IsMatch(textBoxTD.Text) && float.TryParse(textBoxTD.Text, out tireDiameter) && tireDiameter < 999)
             {
                 FormMain.gearData[4] = textBoxTD.Text;
 
@@ -627,19 +627,19 @@ namespace MC940CR_Link
         {
             comboBoxTime.Enabled = !radioButtonTimeSpanFull.Checked;
             labelStart.Enabled = !radioButtonTimeSpanFull.Checked;
-            setStratTime();
+            setStartTime();
         }
         private void radioButtonTimeSpan480_CheckedChanged(object sender, EventArgs e)
         {
             comboBoxTime.Enabled = radioButtonTimeSpan480.Checked;
             labelStart.Enabled = radioButtonTimeSpan480.Checked;
-            setStratTime();
+            setStartTime();
         }
         private void comboBoxTime_SelectedIndexChanged(object sender, EventArgs e)
         {
-            setStratTime();
+            setStartTime();
         }
-        private void setStratTime()
+        private void setStartTime()
         {
             // An empty combo box, after SelectedIndex is set to -1, skips the update. The next
             // valid selection applies it.

@@ -226,7 +226,7 @@ namespace MC940CR_Link
              Convert.ToString(bMin) + "-" + Convert.ToString(bMax));
       }
       // Panels stay disabled until a successful read fills dataArray[0].
-      panleSet(false);
+      panelSet(false);
     }
     //====================================================================
     // ポートの設定
@@ -289,7 +289,7 @@ namespace MC940CR_Link
     //====================================================================
     // パネルの一括処理
     //====================================================================
-    private void panleSet(bool disp)
+    private void panelSet(bool disp)
     {
       // Without read data the panels stay disabled, whatever the caller asks for.
       if (dataArray[0].Text == "") disp = false;
@@ -432,7 +432,7 @@ namespace MC940CR_Link
         // incoming values are not clamped by the limits left from the old data.
         leadAngleMaxMinIni();
         dispData();
-        panleSet(true);
+        panelSet(true);
         MenuItemSave.Enabled = true;
         leadAngleCheck(0);
         leadAngleCheck(1);
@@ -440,7 +440,7 @@ namespace MC940CR_Link
       }
       else
       {
-        panleSet(false);
+        panelSet(false);
       }
     }
     //====================================================================
@@ -527,12 +527,12 @@ namespace MC940CR_Link
       if (readSettingData())
       {
         dispData();
-        panleSet(true);
+        panelSet(true);
       }
       else
       {
         dispStatus("Default Writing failed.", 0);
-        panleSet(false);
+        panelSet(false);
       }
     }
     //====================================================================
