@@ -682,7 +682,7 @@ namespace MC940CR_Link
         // the model code is word 22 (see mcNameCheck).
         for (int i = 0; i < 66; i++)
         {
-          recvDat[i] = Convert.ToUInt16(Convert.ToUInt16(recvCom[i * 2 + 1] * 256) + recvCom[i * 2]);
+          recvDat[i] = Convert.ToUInt16(recvCom[i * 2 + 1] * 256 + recvCom[i * 2]);
           if (DebugMode)
           {
             if (i > 0) stRecv1.Append(",");
@@ -1359,7 +1359,7 @@ namespace MC940CR_Link
               // saved files pass mcNameCheck.
               for (int i = 0; i < 68; i++)
               {
-                recvDat[i] = Convert.ToUInt16(Convert.ToUInt16(recvCom[i * 2 + 1] * 256) + recvCom[i * 2]);
+                recvDat[i] = Convert.ToUInt16(recvCom[i * 2 + 1] * 256 + recvCom[i * 2]);
                 if (DebugMode)
                 {
                   if (i > 0) recvs.Append(",");
@@ -1989,12 +1989,11 @@ namespace MC940CR_Link
     }
 
     //====================================================================
-    private void leadAngleCheck(int dataNumber)
+    private void leadAngleCheck(int bNo)
     {
       // チェックを行い、ダメならアウト
       if (!checkBoxLeadAngleUse.Checked) return;
       if (dataArray[26].Text == "") return;
-      int bNo = dataNumber;
       if (bNo % 2 == 0)
       { // 角度
         string msg = "";
